@@ -19,8 +19,7 @@ namespace BrataTro.Properties{
     public static ResourceManager ResourceManager {
       get {
         if (object.ReferenceEquals(resourceMan, null)) {
-        ResourceManager resourceManager = new ResourceManager("BrataTro.Properties.Resources", typeof (Resources).Assembly);
-          resourceMan = resourceManager;
+          resourceMan = new ResourceManager("BrataTro.Properties.Resources", typeof (Resources).Assembly);
         } 
         return resourceMan;
       }
@@ -194,8 +193,7 @@ namespace BrataTro.Properties{
 
     public static byte[] Update {
       get {
-        object obj = ResourceManager.GetObject("Update", resourceCulture);
-        return ((byte[])(obj));
+        return (byte[])ResourceManager.GetObject("Update", resourceCulture);
       }
     }
 
