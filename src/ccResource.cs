@@ -15,7 +15,7 @@ public class ccResource{
        return Properties.Resources.Update; 
      }
      #endregion
-     #region tab_Sounddd
+     #region tab_Sound
      /// <summary>
      /// Maps each eeSound value to its embedded clip, t0 to _0 through t23 to _23, then ShutSystem
      /// and TempleBell. Any other value, such as an out-of-range cast like (eeSound)99, falls
